@@ -29,8 +29,9 @@ namespace ExamBrowser
             // or undecryptable file, or a write error, is logged and not thrown.
             try
             {
-                var regKey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server");
-                var status = regKey.GetValue("fDenyTSConnections");
+                object status;
+                using (var regKey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Terminal Server"))
+                    status = regKey.GetValue("fDenyTSConnections");
 
                 // Read Configure JSON File
                 string srcConfigure = encryption.DecryptString(encryption.ReadBinFile("setting_exambro.json"), encryption.passPhrase);
