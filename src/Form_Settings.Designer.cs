@@ -199,7 +199,7 @@ namespace ExamBrowser
             this.panKetProktor.Name = "panKetProktor";
             this.panKetProktor.Size = new System.Drawing.Size(414, 29);
             this.panKetProktor.TabIndex = 0;
-            this.panKetProktor.Paint += new System.Windows.Forms.PaintEventHandler(this.panel2_Paint);
+            this.panKetProktor.Paint += new System.Windows.Forms.PaintEventHandler(this.panKetProktor_Paint);
             // 
             // label1
             // 

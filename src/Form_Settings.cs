@@ -311,7 +311,7 @@ namespace ExamBrowser
         }
 
 
-        private void panel2_Paint(object sender, PaintEventArgs e)
+        private void panKetProktor_Paint(object sender, PaintEventArgs e)
         {
 
         }
