@@ -65,7 +65,7 @@ namespace ExamBrowser
             this.LabUrlsemi = new System.Windows.Forms.Label();
             this.panKetAkses = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.panValidasi = new System.Windows.Forms.Panel();
             this.textBoxSharingsess = new System.Windows.Forms.TextBox();
             this.LabSharingsess = new System.Windows.Forms.Label();
             this.checkBoxWin2008 = new System.Windows.Forms.CheckBox();
@@ -81,7 +81,7 @@ namespace ExamBrowser
             this.LabDisplay = new System.Windows.Forms.Label();
             this.textBoxRam = new System.Windows.Forms.NumericUpDown();
             this.LabRamsize = new System.Windows.Forms.Label();
-            this.panel2 = new System.Windows.Forms.Panel();
+            this.panKetValidasi = new System.Windows.Forms.Panel();
             this.label4 = new System.Windows.Forms.Label();
             this.btn_Cancel = new System.Windows.Forms.Button();
             this.btn_Save = new System.Windows.Forms.Button();
@@ -98,11 +98,11 @@ namespace ExamBrowser
             this.panKetUtama.SuspendLayout();
             this.panAkses.SuspendLayout();
             this.panKetAkses.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.panValidasi.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxHeight)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxWidth)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxRam)).BeginInit();
-            this.panel2.SuspendLayout();
+            this.panKetValidasi.SuspendLayout();
             this.SuspendLayout();
             // 
             // panProktor
@@ -711,29 +711,29 @@ namespace ExamBrowser
             this.label3.TabIndex = 30;
             this.label3.Text = "Pengaturan Akses";
             // 
-            // panel1
+            // panValidasi
             // 
-            this.panel1.BackColor = System.Drawing.SystemColors.Control;
-            this.panel1.Controls.Add(this.textBoxSharingsess);
-            this.panel1.Controls.Add(this.LabSharingsess);
-            this.panel1.Controls.Add(this.checkBoxWin2008);
-            this.panel1.Controls.Add(this.checkBoxWin2012);
-            this.panel1.Controls.Add(this.checkBoxWin10);
-            this.panel1.Controls.Add(this.checkBoxWin8);
-            this.panel1.Controls.Add(this.checkBoxWin7);
-            this.panel1.Controls.Add(this.LabOSVersion);
-            this.panel1.Controls.Add(this.textBoxHeight);
-            this.panel1.Controls.Add(this.textBoxWidth);
-            this.panel1.Controls.Add(this.label5);
-            this.panel1.Controls.Add(this.label6);
-            this.panel1.Controls.Add(this.LabDisplay);
-            this.panel1.Controls.Add(this.textBoxRam);
-            this.panel1.Controls.Add(this.LabRamsize);
-            this.panel1.Controls.Add(this.panel2);
-            this.panel1.Location = new System.Drawing.Point(468, 405);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(415, 273);
-            this.panel1.TabIndex = 33;
+            this.panValidasi.BackColor = System.Drawing.SystemColors.Control;
+            this.panValidasi.Controls.Add(this.textBoxSharingsess);
+            this.panValidasi.Controls.Add(this.LabSharingsess);
+            this.panValidasi.Controls.Add(this.checkBoxWin2008);
+            this.panValidasi.Controls.Add(this.checkBoxWin2012);
+            this.panValidasi.Controls.Add(this.checkBoxWin10);
+            this.panValidasi.Controls.Add(this.checkBoxWin8);
+            this.panValidasi.Controls.Add(this.checkBoxWin7);
+            this.panValidasi.Controls.Add(this.LabOSVersion);
+            this.panValidasi.Controls.Add(this.textBoxHeight);
+            this.panValidasi.Controls.Add(this.textBoxWidth);
+            this.panValidasi.Controls.Add(this.label5);
+            this.panValidasi.Controls.Add(this.label6);
+            this.panValidasi.Controls.Add(this.LabDisplay);
+            this.panValidasi.Controls.Add(this.textBoxRam);
+            this.panValidasi.Controls.Add(this.LabRamsize);
+            this.panValidasi.Controls.Add(this.panKetValidasi);
+            this.panValidasi.Location = new System.Drawing.Point(468, 405);
+            this.panValidasi.Name = "panValidasi";
+            this.panValidasi.Size = new System.Drawing.Size(415, 273);
+            this.panValidasi.TabIndex = 33;
             // 
             // textBoxSharingsess
             // 
@@ -907,14 +907,14 @@ namespace ExamBrowser
             this.LabRamsize.TabIndex = 45;
             this.LabRamsize.Text = "RAM Size";
             // 
-            // panel2
+            // panKetValidasi
             // 
-            this.panel2.BackColor = System.Drawing.SystemColors.Highlight;
-            this.panel2.Controls.Add(this.label4);
-            this.panel2.Location = new System.Drawing.Point(1, 1);
-            this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(414, 29);
-            this.panel2.TabIndex = 32;
+            this.panKetValidasi.BackColor = System.Drawing.SystemColors.Highlight;
+            this.panKetValidasi.Controls.Add(this.label4);
+            this.panKetValidasi.Location = new System.Drawing.Point(1, 1);
+            this.panKetValidasi.Name = "panKetValidasi";
+            this.panKetValidasi.Size = new System.Drawing.Size(414, 29);
+            this.panKetValidasi.TabIndex = 32;
             // 
             // label4
             // 
@@ -979,7 +979,7 @@ namespace ExamBrowser
             this.ClientSize = new System.Drawing.Size(903, 750);
             this.Controls.Add(this.btn_Cancel);
             this.Controls.Add(this.btn_Save);
-            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.panValidasi);
             this.Controls.Add(this.panAkses);
             this.Controls.Add(this.panKetUtama);
             this.Controls.Add(this.panUtama);
@@ -1008,13 +1008,13 @@ namespace ExamBrowser
             this.panAkses.PerformLayout();
             this.panKetAkses.ResumeLayout(false);
             this.panKetAkses.PerformLayout();
-            this.panel1.ResumeLayout(false);
-            this.panel1.PerformLayout();
+            this.panValidasi.ResumeLayout(false);
+            this.panValidasi.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxHeight)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxWidth)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxRam)).EndInit();
-            this.panel2.ResumeLayout(false);
-            this.panel2.PerformLayout();
+            this.panKetValidasi.ResumeLayout(false);
+            this.panKetValidasi.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -1057,7 +1057,7 @@ namespace ExamBrowser
         private System.Windows.Forms.Label LabUrlsemi;
         private System.Windows.Forms.Panel panKetAkses;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panValidasi;
         private System.Windows.Forms.TextBox textBoxSharingsess;
         private System.Windows.Forms.Label LabSharingsess;
         private System.Windows.Forms.CheckBox checkBoxWin2008;
@@ -1073,7 +1073,7 @@ namespace ExamBrowser
         private System.Windows.Forms.Label LabDisplay;
         private System.Windows.Forms.NumericUpDown textBoxRam;
         private System.Windows.Forms.Label LabRamsize;
-        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panKetValidasi;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button btn_Cancel;
         private System.Windows.Forms.Button btn_Save;
