@@ -91,8 +91,8 @@ namespace ExamBrowser
 
                 // A moda other than "1" or "2" checks neither button; saving then writes "2",
                 // because only Semi maps to "1".
-                radioButtonOnline.Checked = hasilConfig.moda == "2" ? true : false;
-                radioButtonSemi.Checked = hasilConfig.moda == "1" ? true : false;
+                radioButtonOnline.Checked = hasilConfig.moda == "2";
+                radioButtonSemi.Checked = hasilConfig.moda == "1";
 
                 textBoxUnlockkeys.Text = hasilConfig.unlockkeys;
 
@@ -102,7 +102,7 @@ namespace ExamBrowser
                 textBoxJenisexam.Text = hasilConfig.jenisbit;
                 textBoxHash64.Text = hasilConfig.hash64;
                 textBoxHash32.Text = hasilConfig.hash32;
-                checkBoxKamera.Checked = hasilConfig.aktifkamera == "1" ? true : false;
+                checkBoxKamera.Checked = hasilConfig.aktifkamera == "1";
 
                 // NumericUpDown.Value throws outside Minimum..Maximum (0..600000 here and for
                 // Pesan and Status, 0..30000 for Image), so an out-of-range stored interval aborts
@@ -124,23 +124,23 @@ namespace ExamBrowser
                 textBoxSharingsess.Text = hasilConfig.sharingsession;
 
                 // os version
-                checkBoxWin7.Checked = hasilConfig.osversion["validwin7"] == "1" ? true : false;
-                checkBoxWin8.Checked = hasilConfig.osversion["validwin8"] == "1" ? true : false;
-                checkBoxWin10.Checked = hasilConfig.osversion["validwin10"] == "1" ? true : false;
-                checkBoxWin2012.Checked = hasilConfig.osversion["validwin2012"] == "1" ? true : false;
-                checkBoxWin2008.Checked = hasilConfig.osversion["validwin2008"] == "1" ? true : false;
+                checkBoxWin7.Checked = hasilConfig.osversion["validwin7"] == "1";
+                checkBoxWin8.Checked = hasilConfig.osversion["validwin8"] == "1";
+                checkBoxWin10.Checked = hasilConfig.osversion["validwin10"] == "1";
+                checkBoxWin2012.Checked = hasilConfig.osversion["validwin2012"] == "1";
+                checkBoxWin2008.Checked = hasilConfig.osversion["validwin2008"] == "1";
 
                 // message start
                 textBoxUrlsemi.Text = hasilConfig.urlsemionline;
                 textBoxUrlOnline.Text = hasilConfig.urlonline;
                 textBoxURLFR.Text = hasilConfig.urlfr;
 
-                checkBoxNewdesktop.Checked = hasilConfig.validdesktop == "1" ? true : false;
+                checkBoxNewdesktop.Checked = hasilConfig.validdesktop == "1";
                 textBoxParsemi.Text = hasilConfig.validparsemi;
                 textBoxParonline.Text = hasilConfig.validparonline;
 
                 textBoxUrlAgent.Text = hasilConfig.urlgetagent;
-                checkBoxSeleksi.Checked = hasilConfig.validseleksi == "1" ? true : false;
+                checkBoxSeleksi.Checked = hasilConfig.validseleksi == "1";
 
                 // Indexes follow the designer item order "inovasi", "lorvobex"; an unknown value
                 // clears the selection, and saving then writes an empty string.
@@ -180,8 +180,8 @@ namespace ExamBrowser
                 // message start
                 textBoxPassword.Text = hasilConfig.passwd;
 
-                radioButtonOnline.Checked = hasilConfig.moda == "2" ? true : false;
-                radioButtonSemi.Checked = hasilConfig.moda == "1" ? true : false;
+                radioButtonOnline.Checked = hasilConfig.moda == "2";
+                radioButtonSemi.Checked = hasilConfig.moda == "1";
 
                 textBoxUnlockkeys.Text = hasilConfig.unlockkeys;
 
@@ -238,11 +238,11 @@ namespace ExamBrowser
 
                 // Dictionary.Add throws on a duplicate key, so this relies on osversion starting
                 // without these five keys.
-                hasilConfig.osversion.Add("validwin7", this.checkBoxWin7.Checked == true ? "1" : "0");
-                hasilConfig.osversion.Add("validwin8", this.checkBoxWin8.Checked == true ? "1" : "0");
-                hasilConfig.osversion.Add("validwin10", this.checkBoxWin10.Checked == true ? "1" : "0");
-                hasilConfig.osversion.Add("validwin2012", this.checkBoxWin2012.Checked == true ? "1" : "0");
-                hasilConfig.osversion.Add("validwin2008", this.checkBoxWin2008.Checked == true ? "1" : "0");
+                hasilConfig.osversion.Add("validwin7", this.checkBoxWin7.Checked ? "1" : "0");
+                hasilConfig.osversion.Add("validwin8", this.checkBoxWin8.Checked ? "1" : "0");
+                hasilConfig.osversion.Add("validwin10", this.checkBoxWin10.Checked ? "1" : "0");
+                hasilConfig.osversion.Add("validwin2012", this.checkBoxWin2012.Checked ? "1" : "0");
+                hasilConfig.osversion.Add("validwin2008", this.checkBoxWin2008.Checked ? "1" : "0");
                
 
 
